@@ -1,0 +1,6 @@
+using UnityEngine;
+
+namespace XrPrototypeKit.Gameplay
+{
+    public class MenuButton : MonoBehaviour { }
+}
